@@ -4,9 +4,10 @@
 set -e
 cd "$(dirname "$0")"
 site=$(realpath "${1:-src}") port=${PORT:-8080}
+fcgi=127.0.0.1:$((port + 1))
 mkdir -p "${RUN:-.run}" && run=$(realpath "${RUN:-.run}")
 [ -f "$site/App_Data/db.sqlite" ] || sqlite3 "$site/App_Data/db.sqlite" < "$site/App_Data/db.sql"
-fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$((port + 1)) > "$run/fcgi.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:$fcgi > "$run/fcgi.log" 2>&1 &
 echo $! > "$run/fcgi.pid"
 cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
@@ -18,7 +19,7 @@ http {
     listen 127.0.0.1:$port;
     root $site;
     location /App_Data/ { return 404; }
-    location / { include /etc/nginx/fastcgi.conf; fastcgi_pass 127.0.0.1:$((port + 1)); }
+    location / { include /etc/nginx/fastcgi.conf; fastcgi_pass $fcgi; }
   }
 }
 CONF

@@ -3,8 +3,8 @@
 cd "$(dirname "$0")"
 tmp=$(mktemp -d) url=http://127.0.0.1:8090 pass=0 fail=0
 cp -r src "$tmp/site" && rm -f "$tmp/site/App_Data/db.sqlite"
-RUN=$tmp PORT=8090 ./start.sh "$tmp/site" > /dev/null || exit 1
 trap 'kill $(cat "$tmp"/*.pid); rm -rf "$tmp"' EXIT
+RUN=$tmp PORT=8090 ./start.sh "$tmp/site" > /dev/null || exit 1
 sqlite3 "$tmp/site/App_Data/db.sqlite" "
 INSERT INTO tbl_News (News) VALUES ('Old news'), ('New news');
 INSERT INTO Gallary_Images (Path) VALUES ('/img/1.jpg'), ('/img/2.jpg');
