@@ -5,8 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
 public partial class Staff : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)

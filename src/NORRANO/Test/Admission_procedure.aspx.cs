@@ -6,8 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
 public partial class Admission_procedure : System.Web.UI.Page
 {
     dbDataContext dc = new dbDataContext();
